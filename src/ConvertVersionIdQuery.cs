@@ -108,4 +108,15 @@ namespace Heliosphere.Model.Generated
             return CreateRequest(variables);
         }
     }
+
+    /// <summary>
+    /// Represents the operation service of the ConvertVersionId GraphQL operation
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
+    public partial interface IConvertVersionIdQuery : global::StrawberryShake.IOperationRequestFactory
+    {
+        global::System.Threading.Tasks.Task<global::StrawberryShake.IOperationResult<IConvertVersionIdResult>> ExecuteAsync(int oldId, global::System.Threading.CancellationToken cancellationToken = default);
+
+        global::System.IObservable<global::StrawberryShake.IOperationResult<IConvertVersionIdResult>> Watch(int oldId, global::StrawberryShake.ExecutionStrategy? strategy = null);
+    }
 }

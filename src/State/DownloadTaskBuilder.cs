@@ -20,13 +20,13 @@ namespace Heliosphere.Model.Generated.State
         : global::StrawberryShake.OperationResultBuilder<IDownloadTaskResult>
     {
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Heliosphere.Model.DownloadKind> _downloadKindParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Heliosphere.Model.GroupType> _groupTypeParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Heliosphere.Model.Generated.State.GroupType> _groupTypeParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::System.Guid> _uUIDParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::System.String> _stringParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.Boolean, global::System.Boolean> _booleanParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.Text.Json.JsonElement, global::Heliosphere.Model.BatchList> _batchListParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.Text.Json.JsonElement, global::Heliosphere.Model.FileSwaps> _fileSwapsParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.Text.Json.JsonElement, global::Heliosphere.Model.FileList> _fileListParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.Text.Json.JsonElement, global::Heliosphere.Model.Generated.State.BatchList> _batchListParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.Text.Json.JsonElement, global::Heliosphere.Model.Generated.State.FileSwaps> _fileSwapsParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.Text.Json.JsonElement, global::Heliosphere.Model.Generated.State.FileList> _fileListParser;
         /// <summary>
         /// The JSON scalar keeps raw JsonElement values, such as manipulations, identifiers and
         /// default entries, as they are for later stages to read.
@@ -48,7 +48,7 @@ namespace Heliosphere.Model.Generated.State
             // type, so a misregistered serializer shows up before any reply is parsed.
             _downloadKindParser = serializerResolver.GetLeafValueParser<global::System.String, global::Heliosphere.Model.DownloadKind>("DownloadKind") ?? 
                 throw new global::System.ArgumentException("No serializer for type `DownloadKind` found.");
-            _groupTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Heliosphere.Model.GroupType>("GroupType") ?? 
+            _groupTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Heliosphere.Model.Generated.State.GroupType>("GroupType") ?? 
                 throw new global::System.ArgumentException("No serializer for type `GroupType` found.");
             _uUIDParser = serializerResolver.GetLeafValueParser<global::System.String, global::System.Guid>("UUID") ?? 
                 throw new global::System.ArgumentException("No serializer for type `UUID` found.");
@@ -56,11 +56,11 @@ namespace Heliosphere.Model.Generated.State
                 throw new global::System.ArgumentException("No serializer for type `String` found.");
             _booleanParser = serializerResolver.GetLeafValueParser<global::System.Boolean, global::System.Boolean>("Boolean") ?? 
                 throw new global::System.ArgumentException("No serializer for type `Boolean` found.");
-            _batchListParser = serializerResolver.GetLeafValueParser<global::System.Text.Json.JsonElement, global::Heliosphere.Model.BatchList>("BatchList") ?? 
+            _batchListParser = serializerResolver.GetLeafValueParser<global::System.Text.Json.JsonElement, global::Heliosphere.Model.Generated.State.BatchList>("BatchList") ?? 
                 throw new global::System.ArgumentException("No serializer for type `BatchList` found.");
-            _fileSwapsParser = serializerResolver.GetLeafValueParser<global::System.Text.Json.JsonElement, global::Heliosphere.Model.FileSwaps>("FileSwaps") ?? 
+            _fileSwapsParser = serializerResolver.GetLeafValueParser<global::System.Text.Json.JsonElement, global::Heliosphere.Model.Generated.State.FileSwaps>("FileSwaps") ?? 
                 throw new global::System.ArgumentException("No serializer for type `FileSwaps` found.");
-            _fileListParser = serializerResolver.GetLeafValueParser<global::System.Text.Json.JsonElement, global::Heliosphere.Model.FileList>("FileList") ?? 
+            _fileListParser = serializerResolver.GetLeafValueParser<global::System.Text.Json.JsonElement, global::Heliosphere.Model.Generated.State.FileList>("FileList") ?? 
                 throw new global::System.ArgumentException("No serializer for type `FileList` found.");
             _jSONParser = serializerResolver.GetLeafValueParser<global::System.Text.Json.JsonElement, global::System.Text.Json.JsonElement>("JSON") ?? 
                 throw new global::System.ArgumentException("No serializer for type `JSON` found.");
@@ -170,7 +170,7 @@ namespace Heliosphere.Model.Generated.State
             // GetBoolean accepts only JSON true or false. A string "true" or a number throws.
             return _booleanParser.Parse(obj.Value.GetBoolean());
         }
-        private global::Heliosphere.Model.BatchList Deserialize_NonNullableBatchList(
+        private global::Heliosphere.Model.Generated.State.BatchList Deserialize_NonNullableBatchList(
             JsonElement? obj)
         {
             if (obj is null)
@@ -217,7 +217,7 @@ namespace Heliosphere.Model.Generated.State
             }
             throw new global::System.NotSupportedException();
         }
-        private global::Heliosphere.Model.FileSwaps Deserialize_NonNullableFileSwaps(
+        private global::Heliosphere.Model.Generated.State.FileSwaps Deserialize_NonNullableFileSwaps(
             JsonElement? obj)
         {
             if (obj is null)
@@ -551,7 +551,7 @@ namespace Heliosphere.Model.Generated.State
                 var __defaultSettings_4 = new global::System.Nullable<System.UInt64>(Deserialize_NonNullableUInt64(obj.GetPropertyOrNull("defaultSettings")));
                 // groupType is read as a string and mapped by the registered GroupType parser. An
                 // unknown name is handled by that parser, not here.
-                var __groupType_5 = new global::System.Nullable<global::Heliosphere.Model.GroupType>(Deserialize_NonNullableGroupType(obj.GetPropertyOrNull("groupType")));
+                var __groupType_5 = new global::System.Nullable<global::Heliosphere.Model.Generated.State.GroupType>(Deserialize_NonNullableGroupType(obj.GetPropertyOrNull("groupType")));
                 // originalIndex is required on every group kind. Without it, the order across the
                 // standard, imc and combining lists cannot be rebuilt.
                 var __originalIndex_6 = new global::System.Nullable<System.Int32>(Deserialize_NonNullableInt32(obj.GetPropertyOrNull("originalIndex")));
@@ -596,7 +596,7 @@ namespace Heliosphere.Model.Generated.State
             // alone decides which JSON forms it accepts and how they map to a ulong.
             return _jsSafeBigIntParser.Parse(obj.Value);
         }
-        private global::Heliosphere.Model.GroupType Deserialize_NonNullableGroupType(
+        private global::Heliosphere.Model.Generated.State.GroupType Deserialize_NonNullableGroupType(
             JsonElement? obj)
         {
             if (obj is null)
@@ -761,7 +761,7 @@ namespace Heliosphere.Model.Generated.State
                 var __description_2 = Deserialize_String(obj.GetPropertyOrNull("description"));
                 var __priority_3 = new global::System.Nullable<System.Int32>(Deserialize_NonNullableInt32(obj.GetPropertyOrNull("priority")));
                 var __defaultSettings_4 = new global::System.Nullable<System.UInt64>(Deserialize_NonNullableUInt64(obj.GetPropertyOrNull("defaultSettings")));
-                var __groupType_5 = new global::System.Nullable<global::Heliosphere.Model.GroupType>(Deserialize_NonNullableGroupType(obj.GetPropertyOrNull("groupType")));
+                var __groupType_5 = new global::System.Nullable<global::Heliosphere.Model.Generated.State.GroupType>(Deserialize_NonNullableGroupType(obj.GetPropertyOrNull("groupType")));
                 // identifier and defaultEntry must be present and non-null, but can be any JSON
                 // kind. Their content is not checked here.
                 var __identifier_6 = new global::System.Nullable<System.Text.Json.JsonElement>(Deserialize_NonNullableJsonElement(obj.GetPropertyOrNull("identifier")));
@@ -910,7 +910,7 @@ namespace Heliosphere.Model.Generated.State
                 var __description_2 = Deserialize_String(obj.GetPropertyOrNull("description"));
                 var __priority_3 = new global::System.Nullable<System.Int32>(Deserialize_NonNullableInt32(obj.GetPropertyOrNull("priority")));
                 var __defaultSettings_4 = new global::System.Nullable<System.UInt64>(Deserialize_NonNullableUInt64(obj.GetPropertyOrNull("defaultSettings")));
-                var __groupType_5 = new global::System.Nullable<global::Heliosphere.Model.GroupType>(Deserialize_NonNullableGroupType(obj.GetPropertyOrNull("groupType")));
+                var __groupType_5 = new global::System.Nullable<global::Heliosphere.Model.Generated.State.GroupType>(Deserialize_NonNullableGroupType(obj.GetPropertyOrNull("groupType")));
                 var __originalIndex_6 = new global::System.Nullable<System.Int32>(Deserialize_NonNullableInt32(obj.GetPropertyOrNull("originalIndex")));
                 var __options_7 = Deserialize_NonNullableIDownloadTask_GetVersion_Groups_Combining_OptionsNonNullableArray(obj.GetPropertyOrNull("options"));
                 var __containers_8 = Deserialize_NonNullableIDownloadTask_GetVersion_Groups_Combining_ContainersNonNullableArray(obj.GetPropertyOrNull("containers"));
@@ -1083,7 +1083,7 @@ namespace Heliosphere.Model.Generated.State
             }
             throw new global::System.NotSupportedException();
         }
-        private global::Heliosphere.Model.FileList Deserialize_NonNullableFileList(
+        private global::Heliosphere.Model.Generated.State.FileList Deserialize_NonNullableFileList(
             JsonElement? obj)
         {
             if (obj is null)

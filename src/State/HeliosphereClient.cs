@@ -36,7 +36,7 @@ namespace Heliosphere.Model.Generated.State
 
     [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
     public class ConvertVariantIdResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Heliosphere.Model.Generated.State.ConvertVariantIdResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Heliosphere.Model.Generated.ConvertVariantIdResult>
         , global::StrawberryShake.IOperationResultDataFactory
     {
         public ConvertVariantIdResultFactory()
@@ -44,13 +44,13 @@ namespace Heliosphere.Model.Generated.State
         }
 
         /// <inheritdoc />
-        Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Heliosphere.Model.Generated.State.IConvertVariantIdResult);
+        Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Heliosphere.Model.Generated.IConvertVariantIdResult);
 
-        public global::Heliosphere.Model.Generated.State.ConvertVariantIdResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
+        public global::Heliosphere.Model.Generated.ConvertVariantIdResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
         {
             if (dataInfo is ConvertVariantIdResultInfo resultInfo)
             {
-                return new global::Heliosphere.Model.Generated.State.ConvertVariantIdResult(resultInfo.@ConvertVariantId);
+                return new global::Heliosphere.Model.Generated.ConvertVariantIdResult(resultInfo.@ConvertVariantId);
             }
 
             throw new ArgumentException("ConvertVariantIdResultInfo expected.");
@@ -94,7 +94,7 @@ namespace Heliosphere.Model.Generated.State
 
     [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
     public class GetVersionsResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Heliosphere.Model.Generated.State.GetVersionsResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Heliosphere.Model.Generated.GetVersionsResult>
         , global::StrawberryShake.IOperationResultDataFactory
     {
         public GetVersionsResultFactory()
@@ -102,28 +102,28 @@ namespace Heliosphere.Model.Generated.State
         }
 
         /// <inheritdoc />
-        Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Heliosphere.Model.Generated.State.IGetVersionsResult);
+        Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Heliosphere.Model.Generated.IGetVersionsResult);
 
-        public global::Heliosphere.Model.Generated.State.GetVersionsResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
+        public global::Heliosphere.Model.Generated.GetVersionsResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
         {
             if (dataInfo is GetVersionsResultInfo resultInfo)
             {
-                return new global::Heliosphere.Model.Generated.State.GetVersionsResult(MapIGetVersions_Package(resultInfo.@Package));
+                return new global::Heliosphere.Model.Generated.GetVersionsResult(MapIGetVersions_Package(resultInfo.@Package));
             }
 
             throw new ArgumentException("GetVersionsResultInfo expected.");
         }
 
-        private global::Heliosphere.Model.Generated.State.IGetVersions_Package MapIGetVersions_Package(global::Heliosphere.Model.Generated.State.PackageData data)
+        private global::Heliosphere.Model.Generated.IGetVersions_Package MapIGetVersions_Package(global::Heliosphere.Model.Generated.State.PackageData data)
         {
             if (data is null)
             {
-                return (global::Heliosphere.Model.Generated.State.IGetVersions_Package)null;
+                return (global::Heliosphere.Model.Generated.IGetVersions_Package)null;
             }
-            global::Heliosphere.Model.Generated.State.IGetVersions_Package returnValue = default;
+            global::Heliosphere.Model.Generated.IGetVersions_Package returnValue = default;
             if (data?.__typename.Equals("Package", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::Heliosphere.Model.Generated.State.GetVersions_Package_Package(MapNonNullableIGetVersions_Package_VariantsNonNullableArray(data.@Variants ?? throw new ArgumentNullException()));
+                returnValue = new global::Heliosphere.Model.Generated.GetVersions_Package_Package(MapNonNullableIGetVersions_Package_VariantsNonNullableArray(data.@Variants ?? throw new ArgumentNullException()));
             }
             else
             {
@@ -132,14 +132,14 @@ namespace Heliosphere.Model.Generated.State
             return returnValue;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.IGetVersions_Package_Variants> MapNonNullableIGetVersions_Package_VariantsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.VariantData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.IGetVersions_Package_Variants> MapNonNullableIGetVersions_Package_VariantsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.VariantData> list)
         {
             if (list is null)
             {
                 throw new ArgumentNullException();
             }
 
-            var retVal = new global::System.Collections.Generic.List<global::Heliosphere.Model.Generated.State.IGetVersions_Package_Variants>();
+            var retVal = new global::System.Collections.Generic.List<global::Heliosphere.Model.Generated.IGetVersions_Package_Variants>();
 
             foreach (global::Heliosphere.Model.Generated.State.VariantData item in list)
             {
@@ -149,9 +149,9 @@ namespace Heliosphere.Model.Generated.State
             return retVal;
         }
 
-        private global::Heliosphere.Model.Generated.State.IGetVersions_Package_Variants MapNonNullableIGetVersions_Package_Variants(global::Heliosphere.Model.Generated.State.VariantData data)
+        private global::Heliosphere.Model.Generated.IGetVersions_Package_Variants MapNonNullableIGetVersions_Package_Variants(global::Heliosphere.Model.Generated.State.VariantData data)
         {
-            global::Heliosphere.Model.Generated.State.IGetVersions_Package_Variants returnValue = default;
+            global::Heliosphere.Model.Generated.IGetVersions_Package_Variants returnValue = default;
             if (data.@__typename.Equals("Variant", global::System.StringComparison.Ordinal))
             {
                 global::System.Nullable<global::System.Guid> __id = data.@Id;
@@ -159,7 +159,7 @@ namespace Heliosphere.Model.Generated.State
                 {
                     throw new ArgumentNullException();
                 }
-                returnValue = new global::Heliosphere.Model.Generated.State.GetVersions_Package_Variants_Variant(__id.Value, data.@Name ?? throw new ArgumentNullException(), MapNonNullableIGetVersions_Package_Variants_VersionsNonNullableArray(data.@Versions ?? throw new ArgumentNullException()));
+                returnValue = new global::Heliosphere.Model.Generated.GetVersions_Package_Variants_Variant(__id.Value, data.@Name ?? throw new ArgumentNullException(), MapNonNullableIGetVersions_Package_Variants_VersionsNonNullableArray(data.@Versions ?? throw new ArgumentNullException()));
             }
             else
             {
@@ -168,14 +168,14 @@ namespace Heliosphere.Model.Generated.State
             return returnValue;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.IGetVersions_Package_Variants_Versions> MapNonNullableIGetVersions_Package_Variants_VersionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.VersionData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.IGetVersions_Package_Variants_Versions> MapNonNullableIGetVersions_Package_Variants_VersionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.VersionData> list)
         {
             if (list is null)
             {
                 throw new ArgumentNullException();
             }
 
-            var retVal = new global::System.Collections.Generic.List<global::Heliosphere.Model.Generated.State.IGetVersions_Package_Variants_Versions>();
+            var retVal = new global::System.Collections.Generic.List<global::Heliosphere.Model.Generated.IGetVersions_Package_Variants_Versions>();
 
             foreach (global::Heliosphere.Model.Generated.State.VersionData item in list)
             {
@@ -185,9 +185,9 @@ namespace Heliosphere.Model.Generated.State
             return retVal;
         }
 
-        private global::Heliosphere.Model.Generated.State.IGetVersions_Package_Variants_Versions MapNonNullableIGetVersions_Package_Variants_Versions(global::Heliosphere.Model.Generated.State.VersionData data)
+        private global::Heliosphere.Model.Generated.IGetVersions_Package_Variants_Versions MapNonNullableIGetVersions_Package_Variants_Versions(global::Heliosphere.Model.Generated.State.VersionData data)
         {
-            global::Heliosphere.Model.Generated.State.IGetVersions_Package_Variants_Versions returnValue = default;
+            global::Heliosphere.Model.Generated.IGetVersions_Package_Variants_Versions returnValue = default;
             if (data.@__typename.Equals("Version", global::System.StringComparison.Ordinal))
             {
                 global::System.Nullable<global::System.Guid> __id = data.@Id;
@@ -195,7 +195,7 @@ namespace Heliosphere.Model.Generated.State
                 {
                     throw new ArgumentNullException();
                 }
-                returnValue = new global::Heliosphere.Model.Generated.State.GetVersions_Package_Variants_Versions_Version(__id.Value, data.@Version ?? throw new ArgumentNullException(), data.@Changelog);
+                returnValue = new global::Heliosphere.Model.Generated.GetVersions_Package_Variants_Versions_Version(__id.Value, data.@Version ?? throw new ArgumentNullException(), data.@Changelog);
             }
             else
             {
@@ -242,7 +242,7 @@ namespace Heliosphere.Model.Generated.State
 
     [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
     public class MultiVariantInstallResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Heliosphere.Model.Generated.State.MultiVariantInstallResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Heliosphere.Model.Generated.MultiVariantInstallResult>
         , global::StrawberryShake.IOperationResultDataFactory
     {
         public MultiVariantInstallResultFactory()
@@ -250,28 +250,28 @@ namespace Heliosphere.Model.Generated.State
         }
 
         /// <inheritdoc />
-        Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Heliosphere.Model.Generated.State.IMultiVariantInstallResult);
+        Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Heliosphere.Model.Generated.IMultiVariantInstallResult);
 
-        public global::Heliosphere.Model.Generated.State.MultiVariantInstallResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
+        public global::Heliosphere.Model.Generated.MultiVariantInstallResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
         {
             if (dataInfo is MultiVariantInstallResultInfo resultInfo)
             {
-                return new global::Heliosphere.Model.Generated.State.MultiVariantInstallResult(MapIMultiVariantInstall_Package(resultInfo.@Package));
+                return new global::Heliosphere.Model.Generated.MultiVariantInstallResult(MapIMultiVariantInstall_Package(resultInfo.@Package));
             }
 
             throw new ArgumentException("MultiVariantInstallResultInfo expected.");
         }
 
-        private global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package MapIMultiVariantInstall_Package(global::Heliosphere.Model.Generated.State.PackageData data)
+        private global::Heliosphere.Model.Generated.IMultiVariantInstall_Package MapIMultiVariantInstall_Package(global::Heliosphere.Model.Generated.State.PackageData data)
         {
             if (data is null)
             {
-                return (global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package)null;
+                return (global::Heliosphere.Model.Generated.IMultiVariantInstall_Package)null;
             }
-            global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package returnValue = default;
+            global::Heliosphere.Model.Generated.IMultiVariantInstall_Package returnValue = default;
             if (data?.__typename.Equals("Package", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::Heliosphere.Model.Generated.State.MultiVariantInstall_Package_Package(data.@Name ?? throw new ArgumentNullException(), MapNonNullableIMultiVariantInstall_Package_User(data.@User ?? throw new ArgumentNullException()), MapNonNullableIMultiVariantInstall_Package_ImagesNonNullableArray(data.@Images ?? throw new ArgumentNullException()), MapNonNullableIMultiVariantInstall_Package_VariantsNonNullableArray(data.@Variants ?? throw new ArgumentNullException()));
+                returnValue = new global::Heliosphere.Model.Generated.MultiVariantInstall_Package_Package(data.@Name ?? throw new ArgumentNullException(), MapNonNullableIMultiVariantInstall_Package_User(data.@User ?? throw new ArgumentNullException()), MapNonNullableIMultiVariantInstall_Package_ImagesNonNullableArray(data.@Images ?? throw new ArgumentNullException()), MapNonNullableIMultiVariantInstall_Package_VariantsNonNullableArray(data.@Variants ?? throw new ArgumentNullException()));
             }
             else
             {
@@ -280,12 +280,12 @@ namespace Heliosphere.Model.Generated.State
             return returnValue;
         }
 
-        private global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package_User MapNonNullableIMultiVariantInstall_Package_User(global::Heliosphere.Model.Generated.State.UserData data)
+        private global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_User MapNonNullableIMultiVariantInstall_Package_User(global::Heliosphere.Model.Generated.State.UserData data)
         {
-            global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package_User returnValue = default;
+            global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_User returnValue = default;
             if (data.@__typename.Equals("User", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Heliosphere.Model.Generated.State.MultiVariantInstall_Package_User_User(data.@Username ?? throw new ArgumentNullException());
+                returnValue = new global::Heliosphere.Model.Generated.MultiVariantInstall_Package_User_User(data.@Username ?? throw new ArgumentNullException());
             }
             else
             {
@@ -294,14 +294,14 @@ namespace Heliosphere.Model.Generated.State
             return returnValue;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package_Images> MapNonNullableIMultiVariantInstall_Package_ImagesNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.ImageData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Images> MapNonNullableIMultiVariantInstall_Package_ImagesNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.ImageData> list)
         {
             if (list is null)
             {
                 throw new ArgumentNullException();
             }
 
-            var retVal = new global::System.Collections.Generic.List<global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package_Images>();
+            var retVal = new global::System.Collections.Generic.List<global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Images>();
 
             foreach (global::Heliosphere.Model.Generated.State.ImageData item in list)
             {
@@ -311,9 +311,9 @@ namespace Heliosphere.Model.Generated.State
             return retVal;
         }
 
-        private global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package_Images MapNonNullableIMultiVariantInstall_Package_Images(global::Heliosphere.Model.Generated.State.ImageData data)
+        private global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Images MapNonNullableIMultiVariantInstall_Package_Images(global::Heliosphere.Model.Generated.State.ImageData data)
         {
-            global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package_Images returnValue = default;
+            global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Images returnValue = default;
             if (data.@__typename.Equals("Image", global::System.StringComparison.Ordinal))
             {
                 global::System.Nullable<int> __id = data.@Id;
@@ -321,7 +321,7 @@ namespace Heliosphere.Model.Generated.State
                 {
                     throw new ArgumentNullException();
                 }
-                returnValue = new global::Heliosphere.Model.Generated.State.MultiVariantInstall_Package_Images_Image(__id.Value);
+                returnValue = new global::Heliosphere.Model.Generated.MultiVariantInstall_Package_Images_Image(__id.Value);
             }
             else
             {
@@ -330,14 +330,14 @@ namespace Heliosphere.Model.Generated.State
             return returnValue;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package_Variants> MapNonNullableIMultiVariantInstall_Package_VariantsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.VariantData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants> MapNonNullableIMultiVariantInstall_Package_VariantsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.VariantData> list)
         {
             if (list is null)
             {
                 throw new ArgumentNullException();
             }
 
-            var retVal = new global::System.Collections.Generic.List<global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package_Variants>();
+            var retVal = new global::System.Collections.Generic.List<global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants>();
 
             foreach (global::Heliosphere.Model.Generated.State.VariantData item in list)
             {
@@ -347,9 +347,9 @@ namespace Heliosphere.Model.Generated.State
             return retVal;
         }
 
-        private global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package_Variants MapNonNullableIMultiVariantInstall_Package_Variants(global::Heliosphere.Model.Generated.State.VariantData data)
+        private global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants MapNonNullableIMultiVariantInstall_Package_Variants(global::Heliosphere.Model.Generated.State.VariantData data)
         {
-            global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package_Variants returnValue = default;
+            global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants returnValue = default;
             if (data.@__typename.Equals("Variant", global::System.StringComparison.Ordinal))
             {
                 global::System.Nullable<global::System.Guid> __id = data.@Id;
@@ -357,7 +357,7 @@ namespace Heliosphere.Model.Generated.State
                 {
                     throw new ArgumentNullException();
                 }
-                returnValue = new global::Heliosphere.Model.Generated.State.MultiVariantInstall_Package_Variants_Variant(__id.Value, data.@Name ?? throw new ArgumentNullException(), MapNonNullableIMultiVariantInstall_Package_Variants_VersionsNonNullableArray(data.@Versions ?? throw new ArgumentNullException()));
+                returnValue = new global::Heliosphere.Model.Generated.MultiVariantInstall_Package_Variants_Variant(__id.Value, data.@Name ?? throw new ArgumentNullException(), MapNonNullableIMultiVariantInstall_Package_Variants_VersionsNonNullableArray(data.@Versions ?? throw new ArgumentNullException()));
             }
             else
             {
@@ -366,14 +366,14 @@ namespace Heliosphere.Model.Generated.State
             return returnValue;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package_Variants_Versions> MapNonNullableIMultiVariantInstall_Package_Variants_VersionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.VersionData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants_Versions> MapNonNullableIMultiVariantInstall_Package_Variants_VersionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.VersionData> list)
         {
             if (list is null)
             {
                 throw new ArgumentNullException();
             }
 
-            var retVal = new global::System.Collections.Generic.List<global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package_Variants_Versions>();
+            var retVal = new global::System.Collections.Generic.List<global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants_Versions>();
 
             foreach (global::Heliosphere.Model.Generated.State.VersionData item in list)
             {
@@ -383,9 +383,9 @@ namespace Heliosphere.Model.Generated.State
             return retVal;
         }
 
-        private global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package_Variants_Versions MapNonNullableIMultiVariantInstall_Package_Variants_Versions(global::Heliosphere.Model.Generated.State.VersionData data)
+        private global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants_Versions MapNonNullableIMultiVariantInstall_Package_Variants_Versions(global::Heliosphere.Model.Generated.State.VersionData data)
         {
-            global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package_Variants_Versions returnValue = default;
+            global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants_Versions returnValue = default;
             if (data.@__typename.Equals("Version", global::System.StringComparison.Ordinal))
             {
                 global::System.Nullable<global::System.Guid> __id = data.@Id;
@@ -393,7 +393,7 @@ namespace Heliosphere.Model.Generated.State
                 {
                     throw new ArgumentNullException();
                 }
-                returnValue = new global::Heliosphere.Model.Generated.State.MultiVariantInstall_Package_Variants_Versions_Version(__id.Value, data.@Version ?? throw new ArgumentNullException(), MapNonNullableIMultiVariantInstall_Package_Variants_Versions_BasicGroupsNonNullableArray(data.@BasicGroups ?? throw new ArgumentNullException()), MapNonNullableIMultiVariantInstall_Package_Variants_Versions_InstallerImages(data.@InstallerImages ?? throw new ArgumentNullException()));
+                returnValue = new global::Heliosphere.Model.Generated.MultiVariantInstall_Package_Variants_Versions_Version(__id.Value, data.@Version ?? throw new ArgumentNullException(), MapNonNullableIMultiVariantInstall_Package_Variants_Versions_BasicGroupsNonNullableArray(data.@BasicGroups ?? throw new ArgumentNullException()), MapNonNullableIMultiVariantInstall_Package_Variants_Versions_InstallerImages(data.@InstallerImages ?? throw new ArgumentNullException()));
             }
             else
             {
@@ -402,14 +402,14 @@ namespace Heliosphere.Model.Generated.State
             return returnValue;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package_Variants_Versions_BasicGroups> MapNonNullableIMultiVariantInstall_Package_Variants_Versions_BasicGroupsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.BasicGroupData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants_Versions_BasicGroups> MapNonNullableIMultiVariantInstall_Package_Variants_Versions_BasicGroupsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.BasicGroupData> list)
         {
             if (list is null)
             {
                 throw new ArgumentNullException();
             }
 
-            var retVal = new global::System.Collections.Generic.List<global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package_Variants_Versions_BasicGroups>();
+            var retVal = new global::System.Collections.Generic.List<global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants_Versions_BasicGroups>();
 
             foreach (global::Heliosphere.Model.Generated.State.BasicGroupData item in list)
             {
@@ -419,12 +419,12 @@ namespace Heliosphere.Model.Generated.State
             return retVal;
         }
 
-        private global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package_Variants_Versions_BasicGroups MapNonNullableIMultiVariantInstall_Package_Variants_Versions_BasicGroups(global::Heliosphere.Model.Generated.State.BasicGroupData data)
+        private global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants_Versions_BasicGroups MapNonNullableIMultiVariantInstall_Package_Variants_Versions_BasicGroups(global::Heliosphere.Model.Generated.State.BasicGroupData data)
         {
-            global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package_Variants_Versions_BasicGroups returnValue = default;
+            global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants_Versions_BasicGroups returnValue = default;
             if (data.@__typename.Equals("BasicGroup", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Heliosphere.Model.Generated.State.MultiVariantInstall_Package_Variants_Versions_BasicGroups_BasicGroup(data.@Name ?? throw new ArgumentNullException(), MapNonNullableIMultiVariantInstall_Package_Variants_Versions_BasicGroups_OptionsNonNullableArray(data.@Options ?? throw new ArgumentNullException()));
+                returnValue = new global::Heliosphere.Model.Generated.MultiVariantInstall_Package_Variants_Versions_BasicGroups_BasicGroup(data.@Name ?? throw new ArgumentNullException(), MapNonNullableIMultiVariantInstall_Package_Variants_Versions_BasicGroups_OptionsNonNullableArray(data.@Options ?? throw new ArgumentNullException()));
             }
             else
             {
@@ -433,14 +433,14 @@ namespace Heliosphere.Model.Generated.State
             return returnValue;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package_Variants_Versions_BasicGroups_Options> MapNonNullableIMultiVariantInstall_Package_Variants_Versions_BasicGroups_OptionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.BasicOptionItemData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants_Versions_BasicGroups_Options> MapNonNullableIMultiVariantInstall_Package_Variants_Versions_BasicGroups_OptionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.BasicOptionItemData> list)
         {
             if (list is null)
             {
                 throw new ArgumentNullException();
             }
 
-            var retVal = new global::System.Collections.Generic.List<global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package_Variants_Versions_BasicGroups_Options>();
+            var retVal = new global::System.Collections.Generic.List<global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants_Versions_BasicGroups_Options>();
 
             foreach (global::Heliosphere.Model.Generated.State.BasicOptionItemData item in list)
             {
@@ -450,12 +450,12 @@ namespace Heliosphere.Model.Generated.State
             return retVal;
         }
 
-        private global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package_Variants_Versions_BasicGroups_Options MapNonNullableIMultiVariantInstall_Package_Variants_Versions_BasicGroups_Options(global::Heliosphere.Model.Generated.State.BasicOptionItemData data)
+        private global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants_Versions_BasicGroups_Options MapNonNullableIMultiVariantInstall_Package_Variants_Versions_BasicGroups_Options(global::Heliosphere.Model.Generated.State.BasicOptionItemData data)
         {
-            global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package_Variants_Versions_BasicGroups_Options returnValue = default;
+            global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants_Versions_BasicGroups_Options returnValue = default;
             if (data.@__typename.Equals("BasicOptionItem", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Heliosphere.Model.Generated.State.MultiVariantInstall_Package_Variants_Versions_BasicGroups_Options_BasicOptionItem(data.@Name ?? throw new ArgumentNullException(), data.@Description, data.@ImagePath);
+                returnValue = new global::Heliosphere.Model.Generated.MultiVariantInstall_Package_Variants_Versions_BasicGroups_Options_BasicOptionItem(data.@Name ?? throw new ArgumentNullException(), data.@Description, data.@ImagePath);
             }
             else
             {
@@ -464,12 +464,12 @@ namespace Heliosphere.Model.Generated.State
             return returnValue;
         }
 
-        private global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package_Variants_Versions_InstallerImages MapNonNullableIMultiVariantInstall_Package_Variants_Versions_InstallerImages(global::Heliosphere.Model.Generated.State.InstallerImagesData data)
+        private global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants_Versions_InstallerImages MapNonNullableIMultiVariantInstall_Package_Variants_Versions_InstallerImages(global::Heliosphere.Model.Generated.State.InstallerImagesData data)
         {
-            global::Heliosphere.Model.Generated.State.IMultiVariantInstall_Package_Variants_Versions_InstallerImages returnValue = default;
+            global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants_Versions_InstallerImages returnValue = default;
             if (data.@__typename.Equals("InstallerImages", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Heliosphere.Model.Generated.State.MultiVariantInstall_Package_Variants_Versions_InstallerImages_InstallerImages(data.@BaseUri ?? throw new ArgumentNullException(), data.@Images ?? throw new ArgumentNullException());
+                returnValue = new global::Heliosphere.Model.Generated.MultiVariantInstall_Package_Variants_Versions_InstallerImages_InstallerImages(data.@BaseUri ?? throw new ArgumentNullException(), data.@Images ?? throw new ArgumentNullException());
             }
             else
             {
@@ -516,7 +516,7 @@ namespace Heliosphere.Model.Generated.State
 
     [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
     public class GetVariantResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Heliosphere.Model.Generated.State.GetVariantResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Heliosphere.Model.Generated.GetVariantResult>
         , global::StrawberryShake.IOperationResultDataFactory
     {
         public GetVariantResultFactory()
@@ -524,28 +524,28 @@ namespace Heliosphere.Model.Generated.State
         }
 
         /// <inheritdoc />
-        Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Heliosphere.Model.Generated.State.IGetVariantResult);
+        Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Heliosphere.Model.Generated.IGetVariantResult);
 
-        public global::Heliosphere.Model.Generated.State.GetVariantResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
+        public global::Heliosphere.Model.Generated.GetVariantResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
         {
             if (dataInfo is GetVariantResultInfo resultInfo)
             {
-                return new global::Heliosphere.Model.Generated.State.GetVariantResult(MapIGetVariant_GetVersion(resultInfo.@GetVersion));
+                return new global::Heliosphere.Model.Generated.GetVariantResult(MapIGetVariant_GetVersion(resultInfo.@GetVersion));
             }
 
             throw new ArgumentException("GetVariantResultInfo expected.");
         }
 
-        private global::Heliosphere.Model.Generated.State.IGetVariant_GetVersion MapIGetVariant_GetVersion(global::Heliosphere.Model.Generated.State.VersionData data)
+        private global::Heliosphere.Model.Generated.IGetVariant_GetVersion MapIGetVariant_GetVersion(global::Heliosphere.Model.Generated.State.VersionData data)
         {
             if (data is null)
             {
-                return (global::Heliosphere.Model.Generated.State.IGetVariant_GetVersion)null;
+                return (global::Heliosphere.Model.Generated.IGetVariant_GetVersion)null;
             }
-            global::Heliosphere.Model.Generated.State.IGetVariant_GetVersion returnValue = default;
+            global::Heliosphere.Model.Generated.IGetVariant_GetVersion returnValue = default;
             if (data?.__typename.Equals("Version", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::Heliosphere.Model.Generated.State.GetVariant_GetVersion_Version(MapNonNullableIGetVariant_GetVersion_Variant(data.@Variant ?? throw new ArgumentNullException()));
+                returnValue = new global::Heliosphere.Model.Generated.GetVariant_GetVersion_Version(MapNonNullableIGetVariant_GetVersion_Variant(data.@Variant ?? throw new ArgumentNullException()));
             }
             else
             {
@@ -554,9 +554,9 @@ namespace Heliosphere.Model.Generated.State
             return returnValue;
         }
 
-        private global::Heliosphere.Model.Generated.State.IGetVariant_GetVersion_Variant MapNonNullableIGetVariant_GetVersion_Variant(global::Heliosphere.Model.Generated.State.VariantData data)
+        private global::Heliosphere.Model.Generated.IGetVariant_GetVersion_Variant MapNonNullableIGetVariant_GetVersion_Variant(global::Heliosphere.Model.Generated.State.VariantData data)
         {
-            global::Heliosphere.Model.Generated.State.IGetVariant_GetVersion_Variant returnValue = default;
+            global::Heliosphere.Model.Generated.IGetVariant_GetVersion_Variant returnValue = default;
             if (data.@__typename.Equals("Variant", global::System.StringComparison.Ordinal))
             {
                 global::System.Nullable<global::System.Guid> __id = data.@Id;
@@ -564,7 +564,7 @@ namespace Heliosphere.Model.Generated.State
                 {
                     throw new ArgumentNullException();
                 }
-                returnValue = new global::Heliosphere.Model.Generated.State.GetVariant_GetVersion_Variant_Variant(__id.Value, data.@Name ?? throw new ArgumentNullException());
+                returnValue = new global::Heliosphere.Model.Generated.GetVariant_GetVersion_Variant_Variant(__id.Value, data.@Name ?? throw new ArgumentNullException());
             }
             else
             {
@@ -611,7 +611,7 @@ namespace Heliosphere.Model.Generated.State
 
     [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
     public class GetNewestVersionInfoResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Heliosphere.Model.Generated.State.GetNewestVersionInfoResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Heliosphere.Model.Generated.GetNewestVersionInfoResult>
         , global::StrawberryShake.IOperationResultDataFactory
     {
         public GetNewestVersionInfoResultFactory()
@@ -619,28 +619,28 @@ namespace Heliosphere.Model.Generated.State
         }
 
         /// <inheritdoc />
-        Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Heliosphere.Model.Generated.State.IGetNewestVersionInfoResult);
+        Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Heliosphere.Model.Generated.IGetNewestVersionInfoResult);
 
-        public global::Heliosphere.Model.Generated.State.GetNewestVersionInfoResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
+        public global::Heliosphere.Model.Generated.GetNewestVersionInfoResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
         {
             if (dataInfo is GetNewestVersionInfoResultInfo resultInfo)
             {
-                return new global::Heliosphere.Model.Generated.State.GetNewestVersionInfoResult(MapIGetNewestVersionInfo_Variant(resultInfo.@Variant));
+                return new global::Heliosphere.Model.Generated.GetNewestVersionInfoResult(MapIGetNewestVersionInfo_Variant(resultInfo.@Variant));
             }
 
             throw new ArgumentException("GetNewestVersionInfoResultInfo expected.");
         }
 
-        private global::Heliosphere.Model.Generated.State.IGetNewestVersionInfo_Variant MapIGetNewestVersionInfo_Variant(global::Heliosphere.Model.Generated.State.VariantData data)
+        private global::Heliosphere.Model.Generated.IGetNewestVersionInfo_Variant MapIGetNewestVersionInfo_Variant(global::Heliosphere.Model.Generated.State.VariantData data)
         {
             if (data is null)
             {
-                return (global::Heliosphere.Model.Generated.State.IGetNewestVersionInfo_Variant)null;
+                return (global::Heliosphere.Model.Generated.IGetNewestVersionInfo_Variant)null;
             }
-            global::Heliosphere.Model.Generated.State.IGetNewestVersionInfo_Variant returnValue = default;
+            global::Heliosphere.Model.Generated.IGetNewestVersionInfo_Variant returnValue = default;
             if (data?.__typename.Equals("Variant", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::Heliosphere.Model.Generated.State.GetNewestVersionInfo_Variant_Variant(data.@Name ?? throw new ArgumentNullException(), MapNonNullableIGetNewestVersionInfoMulti_Variants_Package(data.@Package ?? throw new ArgumentNullException()), MapNonNullableIGetNewestVersionInfoMulti_Variants_VersionsNonNullableArray(data.@Versions ?? throw new ArgumentNullException()));
+                returnValue = new global::Heliosphere.Model.Generated.GetNewestVersionInfo_Variant_Variant(data.@Name ?? throw new ArgumentNullException(), MapNonNullableIGetNewestVersionInfoMulti_Variants_Package(data.@Package ?? throw new ArgumentNullException()), MapNonNullableIGetNewestVersionInfoMulti_Variants_VersionsNonNullableArray(data.@Versions ?? throw new ArgumentNullException()));
             }
             else
             {
@@ -649,12 +649,12 @@ namespace Heliosphere.Model.Generated.State
             return returnValue;
         }
 
-        private global::Heliosphere.Model.Generated.State.IGetNewestVersionInfoMulti_Variants_Package MapNonNullableIGetNewestVersionInfoMulti_Variants_Package(global::Heliosphere.Model.Generated.State.PackageData data)
+        private global::Heliosphere.Model.Generated.IGetNewestVersionInfoMulti_Variants_Package MapNonNullableIGetNewestVersionInfoMulti_Variants_Package(global::Heliosphere.Model.Generated.State.PackageData data)
         {
-            global::Heliosphere.Model.Generated.State.IGetNewestVersionInfoMulti_Variants_Package returnValue = default;
+            global::Heliosphere.Model.Generated.IGetNewestVersionInfoMulti_Variants_Package returnValue = default;
             if (data.@__typename.Equals("Package", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Heliosphere.Model.Generated.State.GetNewestVersionInfoMulti_Variants_Package_Package(data.@Name ?? throw new ArgumentNullException());
+                returnValue = new global::Heliosphere.Model.Generated.GetNewestVersionInfoMulti_Variants_Package_Package(data.@Name ?? throw new ArgumentNullException());
             }
             else
             {
@@ -663,14 +663,14 @@ namespace Heliosphere.Model.Generated.State
             return returnValue;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.IGetNewestVersionInfoMulti_Variants_Versions> MapNonNullableIGetNewestVersionInfoMulti_Variants_VersionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.VersionData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.IGetNewestVersionInfoMulti_Variants_Versions> MapNonNullableIGetNewestVersionInfoMulti_Variants_VersionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.VersionData> list)
         {
             if (list is null)
             {
                 throw new ArgumentNullException();
             }
 
-            var retVal = new global::System.Collections.Generic.List<global::Heliosphere.Model.Generated.State.IGetNewestVersionInfoMulti_Variants_Versions>();
+            var retVal = new global::System.Collections.Generic.List<global::Heliosphere.Model.Generated.IGetNewestVersionInfoMulti_Variants_Versions>();
 
             foreach (global::Heliosphere.Model.Generated.State.VersionData item in list)
             {
@@ -680,9 +680,9 @@ namespace Heliosphere.Model.Generated.State
             return retVal;
         }
 
-        private global::Heliosphere.Model.Generated.State.IGetNewestVersionInfoMulti_Variants_Versions MapNonNullableIGetNewestVersionInfoMulti_Variants_Versions(global::Heliosphere.Model.Generated.State.VersionData data)
+        private global::Heliosphere.Model.Generated.IGetNewestVersionInfoMulti_Variants_Versions MapNonNullableIGetNewestVersionInfoMulti_Variants_Versions(global::Heliosphere.Model.Generated.State.VersionData data)
         {
-            global::Heliosphere.Model.Generated.State.IGetNewestVersionInfoMulti_Variants_Versions returnValue = default;
+            global::Heliosphere.Model.Generated.IGetNewestVersionInfoMulti_Variants_Versions returnValue = default;
             if (data.@__typename.Equals("Version", global::System.StringComparison.Ordinal))
             {
                 global::System.Nullable<global::System.Guid> __id = data.@Id;
@@ -690,7 +690,7 @@ namespace Heliosphere.Model.Generated.State
                 {
                     throw new ArgumentNullException();
                 }
-                returnValue = new global::Heliosphere.Model.Generated.State.GetNewestVersionInfoMulti_Variants_Versions_Version(__id.Value, data.@Version ?? throw new ArgumentNullException(), data.@Changelog, MapNonNullableIGetNewestVersionInfoMulti_Variants_Versions_BasicGroupsNonNullableArray(data.@BasicGroups ?? throw new ArgumentNullException()));
+                returnValue = new global::Heliosphere.Model.Generated.GetNewestVersionInfoMulti_Variants_Versions_Version(__id.Value, data.@Version ?? throw new ArgumentNullException(), data.@Changelog, MapNonNullableIGetNewestVersionInfoMulti_Variants_Versions_BasicGroupsNonNullableArray(data.@BasicGroups ?? throw new ArgumentNullException()));
             }
             else
             {
@@ -699,14 +699,14 @@ namespace Heliosphere.Model.Generated.State
             return returnValue;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.IGetNewestVersionInfoMulti_Variants_Versions_BasicGroups> MapNonNullableIGetNewestVersionInfoMulti_Variants_Versions_BasicGroupsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.BasicGroupData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.IGetNewestVersionInfoMulti_Variants_Versions_BasicGroups> MapNonNullableIGetNewestVersionInfoMulti_Variants_Versions_BasicGroupsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.BasicGroupData> list)
         {
             if (list is null)
             {
                 throw new ArgumentNullException();
             }
 
-            var retVal = new global::System.Collections.Generic.List<global::Heliosphere.Model.Generated.State.IGetNewestVersionInfoMulti_Variants_Versions_BasicGroups>();
+            var retVal = new global::System.Collections.Generic.List<global::Heliosphere.Model.Generated.IGetNewestVersionInfoMulti_Variants_Versions_BasicGroups>();
 
             foreach (global::Heliosphere.Model.Generated.State.BasicGroupData item in list)
             {
@@ -716,12 +716,12 @@ namespace Heliosphere.Model.Generated.State
             return retVal;
         }
 
-        private global::Heliosphere.Model.Generated.State.IGetNewestVersionInfoMulti_Variants_Versions_BasicGroups MapNonNullableIGetNewestVersionInfoMulti_Variants_Versions_BasicGroups(global::Heliosphere.Model.Generated.State.BasicGroupData data)
+        private global::Heliosphere.Model.Generated.IGetNewestVersionInfoMulti_Variants_Versions_BasicGroups MapNonNullableIGetNewestVersionInfoMulti_Variants_Versions_BasicGroups(global::Heliosphere.Model.Generated.State.BasicGroupData data)
         {
-            global::Heliosphere.Model.Generated.State.IGetNewestVersionInfoMulti_Variants_Versions_BasicGroups returnValue = default;
+            global::Heliosphere.Model.Generated.IGetNewestVersionInfoMulti_Variants_Versions_BasicGroups returnValue = default;
             if (data.@__typename.Equals("BasicGroup", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Heliosphere.Model.Generated.State.GetNewestVersionInfoMulti_Variants_Versions_BasicGroups_BasicGroup(data.@Name ?? throw new ArgumentNullException(), MapNonNullableIGetNewestVersionInfoMulti_Variants_Versions_BasicGroups_OptionsNonNullableArray(data.@Options ?? throw new ArgumentNullException()));
+                returnValue = new global::Heliosphere.Model.Generated.GetNewestVersionInfoMulti_Variants_Versions_BasicGroups_BasicGroup(data.@Name ?? throw new ArgumentNullException(), MapNonNullableIGetNewestVersionInfoMulti_Variants_Versions_BasicGroups_OptionsNonNullableArray(data.@Options ?? throw new ArgumentNullException()));
             }
             else
             {
@@ -730,14 +730,14 @@ namespace Heliosphere.Model.Generated.State
             return returnValue;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.IGetNewestVersionInfoMulti_Variants_Versions_BasicGroups_Options> MapNonNullableIGetNewestVersionInfoMulti_Variants_Versions_BasicGroups_OptionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.BasicOptionItemData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.IGetNewestVersionInfoMulti_Variants_Versions_BasicGroups_Options> MapNonNullableIGetNewestVersionInfoMulti_Variants_Versions_BasicGroups_OptionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.State.BasicOptionItemData> list)
         {
             if (list is null)
             {
                 throw new ArgumentNullException();
             }
 
-            var retVal = new global::System.Collections.Generic.List<global::Heliosphere.Model.Generated.State.IGetNewestVersionInfoMulti_Variants_Versions_BasicGroups_Options>();
+            var retVal = new global::System.Collections.Generic.List<global::Heliosphere.Model.Generated.IGetNewestVersionInfoMulti_Variants_Versions_BasicGroups_Options>();
 
             foreach (global::Heliosphere.Model.Generated.State.BasicOptionItemData item in list)
             {
@@ -747,12 +747,12 @@ namespace Heliosphere.Model.Generated.State
             return retVal;
         }
 
-        private global::Heliosphere.Model.Generated.State.IGetNewestVersionInfoMulti_Variants_Versions_BasicGroups_Options MapNonNullableIGetNewestVersionInfoMulti_Variants_Versions_BasicGroups_Options(global::Heliosphere.Model.Generated.State.BasicOptionItemData data)
+        private global::Heliosphere.Model.Generated.IGetNewestVersionInfoMulti_Variants_Versions_BasicGroups_Options MapNonNullableIGetNewestVersionInfoMulti_Variants_Versions_BasicGroups_Options(global::Heliosphere.Model.Generated.State.BasicOptionItemData data)
         {
-            global::Heliosphere.Model.Generated.State.IGetNewestVersionInfoMulti_Variants_Versions_BasicGroups_Options returnValue = default;
+            global::Heliosphere.Model.Generated.IGetNewestVersionInfoMulti_Variants_Versions_BasicGroups_Options returnValue = default;
             if (data.@__typename.Equals("BasicOptionItem", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Heliosphere.Model.Generated.State.GetNewestVersionInfoMulti_Variants_Versions_BasicGroups_Options_BasicOptionItem(data.@Name ?? throw new ArgumentNullException());
+                returnValue = new global::Heliosphere.Model.Generated.GetNewestVersionInfoMulti_Variants_Versions_BasicGroups_Options_BasicOptionItem(data.@Name ?? throw new ArgumentNullException());
             }
             else
             {
