@@ -182,7 +182,7 @@ namespace StrawberryShake
             {
                 var cancellation = new CancellationTokenSource();
                 _ = RunAsync(observer, cancellation.Token);
-                return cancellation;
+                return new Unsubscriber(cancellation);
             }
 
             private async Task RunAsync(IObserver<IOperationResult<TResultData>> observer, CancellationToken cancellationToken)
@@ -193,11 +193,19 @@ namespace StrawberryShake
                     observer.OnNext(result);
                     observer.OnCompleted();
                 }
+                catch (OperationCanceledException) when (cancellationToken.IsCancellationRequested)
+                {
+                }
                 catch (Exception ex)
                 {
                     observer.OnError(ex);
                 }
             }
+        }
+
+        private sealed class Unsubscriber(CancellationTokenSource cancellation) : IDisposable
+        {
+            public void Dispose() => cancellation.Cancel();
         }
     }
 
