@@ -119,7 +119,7 @@ namespace Heliosphere.Model.Generated
 
         global::System.String Tagline { get; }
 
-        global::System.String Description { get; }
+        global::System.String? Description { get; }
 
         global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.IDownloadTask_GetVersion_Variant_Package_Tags> Tags { get; }
 
@@ -131,7 +131,7 @@ namespace Heliosphere.Model.Generated
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.9.11.0")]
     public partial class DownloadTask_GetVersion_Variant_Package_Package : IDownloadTask_GetVersion_Variant_Package
     {
-        public DownloadTask_GetVersion_Variant_Package_Package(global::System.Guid id, global::System.String name, global::System.String tagline, global::System.String description, global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.IDownloadTask_GetVersion_Variant_Package_Tags> tags, global::Heliosphere.Model.Generated.IDownloadTask_GetVersion_Variant_Package_User user, global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.IDownloadTask_GetVersion_Variant_Package_Images> images)
+        public DownloadTask_GetVersion_Variant_Package_Package(global::System.Guid id, global::System.String name, global::System.String tagline, global::System.String? description, global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.IDownloadTask_GetVersion_Variant_Package_Tags> tags, global::Heliosphere.Model.Generated.IDownloadTask_GetVersion_Variant_Package_User user, global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.IDownloadTask_GetVersion_Variant_Package_Images> images)
         {
             Id = id;
             Name = name;
@@ -148,7 +148,7 @@ namespace Heliosphere.Model.Generated
 
         public global::System.String Tagline { get; }
 
-        public global::System.String Description { get; }
+        public global::System.String? Description { get; }
 
         public global::System.Collections.Generic.IReadOnlyList<global::Heliosphere.Model.Generated.IDownloadTask_GetVersion_Variant_Package_Tags> Tags { get; }
 

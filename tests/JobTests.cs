@@ -88,6 +88,8 @@ public class JobTests(ServerFixture server) : IClassFixture<ServerFixture>
         var package = version.Variant.Package;
         Assert.Equal(("A pack of sample outfits", "maker_one"), (package.Tagline, package.User.Username));
         Assert.Equal(["outfit", "casual"], package.Tags.Select(t => t.Slug));
+        var plainHair = Data(await server.Client.DownloadTask.ExecuteAsync(Version(6), DownloadKind.Install)).GetVersion!.Variant.Package;
+        Assert.Equal(("Plain Hair Set", null), (plainHair.Name, plainHair.Description));
 
         var (color, extras) = (version.Groups.Standard[0], version.Groups.Standard[1]);
         Assert.Equal((GroupType.Single, 1UL, 0), (color.GroupType, color.DefaultSettings, color.OriginalIndex));

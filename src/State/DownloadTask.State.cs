@@ -109,7 +109,7 @@ namespace Heliosphere.Model.Generated.State
                     data.Id ?? throw new global::System.ArgumentNullException(),
                     data.Name ?? throw new global::System.ArgumentNullException(),
                     data.Tagline ?? throw new global::System.ArgumentNullException(),
-                    data.Description ?? throw new global::System.ArgumentNullException(),
+                    data.Description,
                     MapNonNullableIDownloadTask_GetVersion_Variant_Package_TagsNonNullableArray(data.Tags ?? throw new global::System.ArgumentNullException()),
                     MapNonNullableIDownloadTask_GetVersion_Variant_Package_User(data.User ?? throw new global::System.ArgumentNullException()),
                     MapNonNullableIDownloadTask_GetVersion_Variant_Package_ImagesNonNullableArray(data.Images ?? throw new global::System.ArgumentNullException())

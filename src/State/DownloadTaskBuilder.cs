@@ -302,7 +302,7 @@ namespace Heliosphere.Model.Generated.State
                 var __id_1 = new global::System.Nullable<System.Guid>(Deserialize_NonNullableGuid(obj.GetPropertyOrNull("id")));
                 var __name_2 = Deserialize_NonNullableString(obj.GetPropertyOrNull("name"));
                 var __tagline_5 = Deserialize_NonNullableString(obj.GetPropertyOrNull("tagline"));
-                string? __description_6 = Deserialize_NonNullableString(obj.GetPropertyOrNull("description"));
+                string? __description_6 = Deserialize_String(obj.GetPropertyOrNull("description"));
                 var __tags_7 = Deserialize_NonNullableIDownloadTask_GetVersion_Variant_Package_TagsNonNullableArray(obj.GetPropertyOrNull("tags"));
                 // user and images are read after the text fields, but the constructor takes them
                 // in its own order. Reading order only affects which missing field is reported

@@ -94,7 +94,7 @@ public sealed class Package
     public Guid Id { get; set; }
     public string Name { get; set; } = "";
     public string Tagline { get; set; } = "";
-    public string Description { get; set; } = "";
+    public string? Description { get; set; }
     [GraphQLIgnore] public string? VanityUrl { get; set; }
     [GraphQLIgnore, JsonPropertyName("tags")] public List<string> TagSlugs { get; set; } = [];
     [GraphQLIgnore, JsonPropertyName("images")] public List<int> ImageIds { get; set; } = [];
