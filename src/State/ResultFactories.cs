@@ -118,7 +118,7 @@ namespace Heliosphere.Model.Generated.State
         {
             if (data is null)
             {
-                return (global::Heliosphere.Model.Generated.IGetVersions_Package)null;
+                return null;
             }
             global::Heliosphere.Model.Generated.IGetVersions_Package returnValue = default;
             if (data?.__typename.Equals("Package", global::System.StringComparison.Ordinal) == true)
@@ -266,7 +266,7 @@ namespace Heliosphere.Model.Generated.State
         {
             if (data is null)
             {
-                return (global::Heliosphere.Model.Generated.IMultiVariantInstall_Package)null;
+                return null;
             }
             global::Heliosphere.Model.Generated.IMultiVariantInstall_Package returnValue = default;
             if (data?.__typename.Equals("Package", global::System.StringComparison.Ordinal) == true)
@@ -540,7 +540,7 @@ namespace Heliosphere.Model.Generated.State
         {
             if (data is null)
             {
-                return (global::Heliosphere.Model.Generated.IGetVariant_GetVersion)null;
+                return null;
             }
             global::Heliosphere.Model.Generated.IGetVariant_GetVersion returnValue = default;
             if (data?.__typename.Equals("Version", global::System.StringComparison.Ordinal) == true)
@@ -635,7 +635,7 @@ namespace Heliosphere.Model.Generated.State
         {
             if (data is null)
             {
-                return (global::Heliosphere.Model.Generated.IGetNewestVersionInfo_Variant)null;
+                return null;
             }
             global::Heliosphere.Model.Generated.IGetNewestVersionInfo_Variant returnValue = default;
             if (data?.__typename.Equals("Variant", global::System.StringComparison.Ordinal) == true)
