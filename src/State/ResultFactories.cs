@@ -50,7 +50,7 @@ namespace Heliosphere.Model.Generated.State
         {
             if (dataInfo is ConvertVariantIdResultInfo resultInfo)
             {
-                return new global::Heliosphere.Model.Generated.ConvertVariantIdResult(resultInfo.@ConvertVariantId);
+                return new global::Heliosphere.Model.Generated.ConvertVariantIdResult(resultInfo.ConvertVariantId);
             }
 
             throw new ArgumentException("ConvertVariantIdResultInfo expected.");
@@ -108,7 +108,7 @@ namespace Heliosphere.Model.Generated.State
         {
             if (dataInfo is GetVersionsResultInfo resultInfo)
             {
-                return new global::Heliosphere.Model.Generated.GetVersionsResult(MapIGetVersions_Package(resultInfo.@Package));
+                return new global::Heliosphere.Model.Generated.GetVersionsResult(MapIGetVersions_Package(resultInfo.Package));
             }
 
             throw new ArgumentException("GetVersionsResultInfo expected.");
@@ -123,7 +123,7 @@ namespace Heliosphere.Model.Generated.State
             global::Heliosphere.Model.Generated.IGetVersions_Package returnValue = default;
             if (data?.__typename.Equals("Package", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::Heliosphere.Model.Generated.GetVersions_Package_Package(MapNonNullableIGetVersions_Package_VariantsNonNullableArray(data.@Variants ?? throw new ArgumentNullException()));
+                returnValue = new global::Heliosphere.Model.Generated.GetVersions_Package_Package(MapNonNullableIGetVersions_Package_VariantsNonNullableArray(data.Variants ?? throw new ArgumentNullException()));
             }
             else
             {
@@ -152,14 +152,14 @@ namespace Heliosphere.Model.Generated.State
         private global::Heliosphere.Model.Generated.IGetVersions_Package_Variants MapNonNullableIGetVersions_Package_Variants(global::Heliosphere.Model.Generated.State.VariantData data)
         {
             global::Heliosphere.Model.Generated.IGetVersions_Package_Variants returnValue = default;
-            if (data.@__typename.Equals("Variant", global::System.StringComparison.Ordinal))
+            if (data.__typename.Equals("Variant", global::System.StringComparison.Ordinal))
             {
-                global::System.Nullable<global::System.Guid> __id = data.@Id;
+                global::System.Nullable<global::System.Guid> __id = data.Id;
                 if (__id is null)
                 {
                     throw new ArgumentNullException();
                 }
-                returnValue = new global::Heliosphere.Model.Generated.GetVersions_Package_Variants_Variant(__id.Value, data.@Name ?? throw new ArgumentNullException(), MapNonNullableIGetVersions_Package_Variants_VersionsNonNullableArray(data.@Versions ?? throw new ArgumentNullException()));
+                returnValue = new global::Heliosphere.Model.Generated.GetVersions_Package_Variants_Variant(__id.Value, data.Name ?? throw new ArgumentNullException(), MapNonNullableIGetVersions_Package_Variants_VersionsNonNullableArray(data.Versions ?? throw new ArgumentNullException()));
             }
             else
             {
@@ -188,14 +188,14 @@ namespace Heliosphere.Model.Generated.State
         private global::Heliosphere.Model.Generated.IGetVersions_Package_Variants_Versions MapNonNullableIGetVersions_Package_Variants_Versions(global::Heliosphere.Model.Generated.State.VersionData data)
         {
             global::Heliosphere.Model.Generated.IGetVersions_Package_Variants_Versions returnValue = default;
-            if (data.@__typename.Equals("Version", global::System.StringComparison.Ordinal))
+            if (data.__typename.Equals("Version", global::System.StringComparison.Ordinal))
             {
-                global::System.Nullable<global::System.Guid> __id = data.@Id;
+                global::System.Nullable<global::System.Guid> __id = data.Id;
                 if (__id is null)
                 {
                     throw new ArgumentNullException();
                 }
-                returnValue = new global::Heliosphere.Model.Generated.GetVersions_Package_Variants_Versions_Version(__id.Value, data.@Version ?? throw new ArgumentNullException(), data.@Changelog);
+                returnValue = new global::Heliosphere.Model.Generated.GetVersions_Package_Variants_Versions_Version(__id.Value, data.Version ?? throw new ArgumentNullException(), data.Changelog);
             }
             else
             {
@@ -256,7 +256,7 @@ namespace Heliosphere.Model.Generated.State
         {
             if (dataInfo is MultiVariantInstallResultInfo resultInfo)
             {
-                return new global::Heliosphere.Model.Generated.MultiVariantInstallResult(MapIMultiVariantInstall_Package(resultInfo.@Package));
+                return new global::Heliosphere.Model.Generated.MultiVariantInstallResult(MapIMultiVariantInstall_Package(resultInfo.Package));
             }
 
             throw new ArgumentException("MultiVariantInstallResultInfo expected.");
@@ -271,7 +271,7 @@ namespace Heliosphere.Model.Generated.State
             global::Heliosphere.Model.Generated.IMultiVariantInstall_Package returnValue = default;
             if (data?.__typename.Equals("Package", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::Heliosphere.Model.Generated.MultiVariantInstall_Package_Package(data.@Name ?? throw new ArgumentNullException(), MapNonNullableIMultiVariantInstall_Package_User(data.@User ?? throw new ArgumentNullException()), MapNonNullableIMultiVariantInstall_Package_ImagesNonNullableArray(data.@Images ?? throw new ArgumentNullException()), MapNonNullableIMultiVariantInstall_Package_VariantsNonNullableArray(data.@Variants ?? throw new ArgumentNullException()));
+                returnValue = new global::Heliosphere.Model.Generated.MultiVariantInstall_Package_Package(data.Name ?? throw new ArgumentNullException(), MapNonNullableIMultiVariantInstall_Package_User(data.User ?? throw new ArgumentNullException()), MapNonNullableIMultiVariantInstall_Package_ImagesNonNullableArray(data.Images ?? throw new ArgumentNullException()), MapNonNullableIMultiVariantInstall_Package_VariantsNonNullableArray(data.Variants ?? throw new ArgumentNullException()));
             }
             else
             {
@@ -283,9 +283,9 @@ namespace Heliosphere.Model.Generated.State
         private global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_User MapNonNullableIMultiVariantInstall_Package_User(global::Heliosphere.Model.Generated.State.UserData data)
         {
             global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_User returnValue = default;
-            if (data.@__typename.Equals("User", global::System.StringComparison.Ordinal))
+            if (data.__typename.Equals("User", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Heliosphere.Model.Generated.MultiVariantInstall_Package_User_User(data.@Username ?? throw new ArgumentNullException());
+                returnValue = new global::Heliosphere.Model.Generated.MultiVariantInstall_Package_User_User(data.Username ?? throw new ArgumentNullException());
             }
             else
             {
@@ -314,9 +314,9 @@ namespace Heliosphere.Model.Generated.State
         private global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Images MapNonNullableIMultiVariantInstall_Package_Images(global::Heliosphere.Model.Generated.State.ImageData data)
         {
             global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Images returnValue = default;
-            if (data.@__typename.Equals("Image", global::System.StringComparison.Ordinal))
+            if (data.__typename.Equals("Image", global::System.StringComparison.Ordinal))
             {
-                global::System.Nullable<int> __id = data.@Id;
+                global::System.Nullable<int> __id = data.Id;
                 if (__id is null)
                 {
                     throw new ArgumentNullException();
@@ -350,14 +350,14 @@ namespace Heliosphere.Model.Generated.State
         private global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants MapNonNullableIMultiVariantInstall_Package_Variants(global::Heliosphere.Model.Generated.State.VariantData data)
         {
             global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants returnValue = default;
-            if (data.@__typename.Equals("Variant", global::System.StringComparison.Ordinal))
+            if (data.__typename.Equals("Variant", global::System.StringComparison.Ordinal))
             {
-                global::System.Nullable<global::System.Guid> __id = data.@Id;
+                global::System.Nullable<global::System.Guid> __id = data.Id;
                 if (__id is null)
                 {
                     throw new ArgumentNullException();
                 }
-                returnValue = new global::Heliosphere.Model.Generated.MultiVariantInstall_Package_Variants_Variant(__id.Value, data.@Name ?? throw new ArgumentNullException(), MapNonNullableIMultiVariantInstall_Package_Variants_VersionsNonNullableArray(data.@Versions ?? throw new ArgumentNullException()));
+                returnValue = new global::Heliosphere.Model.Generated.MultiVariantInstall_Package_Variants_Variant(__id.Value, data.Name ?? throw new ArgumentNullException(), MapNonNullableIMultiVariantInstall_Package_Variants_VersionsNonNullableArray(data.Versions ?? throw new ArgumentNullException()));
             }
             else
             {
@@ -386,14 +386,14 @@ namespace Heliosphere.Model.Generated.State
         private global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants_Versions MapNonNullableIMultiVariantInstall_Package_Variants_Versions(global::Heliosphere.Model.Generated.State.VersionData data)
         {
             global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants_Versions returnValue = default;
-            if (data.@__typename.Equals("Version", global::System.StringComparison.Ordinal))
+            if (data.__typename.Equals("Version", global::System.StringComparison.Ordinal))
             {
-                global::System.Nullable<global::System.Guid> __id = data.@Id;
+                global::System.Nullable<global::System.Guid> __id = data.Id;
                 if (__id is null)
                 {
                     throw new ArgumentNullException();
                 }
-                returnValue = new global::Heliosphere.Model.Generated.MultiVariantInstall_Package_Variants_Versions_Version(__id.Value, data.@Version ?? throw new ArgumentNullException(), MapNonNullableIMultiVariantInstall_Package_Variants_Versions_BasicGroupsNonNullableArray(data.@BasicGroups ?? throw new ArgumentNullException()), MapNonNullableIMultiVariantInstall_Package_Variants_Versions_InstallerImages(data.@InstallerImages ?? throw new ArgumentNullException()));
+                returnValue = new global::Heliosphere.Model.Generated.MultiVariantInstall_Package_Variants_Versions_Version(__id.Value, data.Version ?? throw new ArgumentNullException(), MapNonNullableIMultiVariantInstall_Package_Variants_Versions_BasicGroupsNonNullableArray(data.BasicGroups ?? throw new ArgumentNullException()), MapNonNullableIMultiVariantInstall_Package_Variants_Versions_InstallerImages(data.InstallerImages ?? throw new ArgumentNullException()));
             }
             else
             {
@@ -422,9 +422,9 @@ namespace Heliosphere.Model.Generated.State
         private global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants_Versions_BasicGroups MapNonNullableIMultiVariantInstall_Package_Variants_Versions_BasicGroups(global::Heliosphere.Model.Generated.State.BasicGroupData data)
         {
             global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants_Versions_BasicGroups returnValue = default;
-            if (data.@__typename.Equals("BasicGroup", global::System.StringComparison.Ordinal))
+            if (data.__typename.Equals("BasicGroup", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Heliosphere.Model.Generated.MultiVariantInstall_Package_Variants_Versions_BasicGroups_BasicGroup(data.@Name ?? throw new ArgumentNullException(), MapNonNullableIMultiVariantInstall_Package_Variants_Versions_BasicGroups_OptionsNonNullableArray(data.@Options ?? throw new ArgumentNullException()));
+                returnValue = new global::Heliosphere.Model.Generated.MultiVariantInstall_Package_Variants_Versions_BasicGroups_BasicGroup(data.Name ?? throw new ArgumentNullException(), MapNonNullableIMultiVariantInstall_Package_Variants_Versions_BasicGroups_OptionsNonNullableArray(data.Options ?? throw new ArgumentNullException()));
             }
             else
             {
@@ -453,9 +453,9 @@ namespace Heliosphere.Model.Generated.State
         private global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants_Versions_BasicGroups_Options MapNonNullableIMultiVariantInstall_Package_Variants_Versions_BasicGroups_Options(global::Heliosphere.Model.Generated.State.BasicOptionItemData data)
         {
             global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants_Versions_BasicGroups_Options returnValue = default;
-            if (data.@__typename.Equals("BasicOptionItem", global::System.StringComparison.Ordinal))
+            if (data.__typename.Equals("BasicOptionItem", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Heliosphere.Model.Generated.MultiVariantInstall_Package_Variants_Versions_BasicGroups_Options_BasicOptionItem(data.@Name ?? throw new ArgumentNullException(), data.@Description, data.@ImagePath);
+                returnValue = new global::Heliosphere.Model.Generated.MultiVariantInstall_Package_Variants_Versions_BasicGroups_Options_BasicOptionItem(data.Name ?? throw new ArgumentNullException(), data.Description, data.ImagePath);
             }
             else
             {
@@ -467,9 +467,9 @@ namespace Heliosphere.Model.Generated.State
         private global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants_Versions_InstallerImages MapNonNullableIMultiVariantInstall_Package_Variants_Versions_InstallerImages(global::Heliosphere.Model.Generated.State.InstallerImagesData data)
         {
             global::Heliosphere.Model.Generated.IMultiVariantInstall_Package_Variants_Versions_InstallerImages returnValue = default;
-            if (data.@__typename.Equals("InstallerImages", global::System.StringComparison.Ordinal))
+            if (data.__typename.Equals("InstallerImages", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Heliosphere.Model.Generated.MultiVariantInstall_Package_Variants_Versions_InstallerImages_InstallerImages(data.@BaseUri ?? throw new ArgumentNullException(), data.@Images ?? throw new ArgumentNullException());
+                returnValue = new global::Heliosphere.Model.Generated.MultiVariantInstall_Package_Variants_Versions_InstallerImages_InstallerImages(data.BaseUri ?? throw new ArgumentNullException(), data.Images ?? throw new ArgumentNullException());
             }
             else
             {
@@ -530,7 +530,7 @@ namespace Heliosphere.Model.Generated.State
         {
             if (dataInfo is GetVariantResultInfo resultInfo)
             {
-                return new global::Heliosphere.Model.Generated.GetVariantResult(MapIGetVariant_GetVersion(resultInfo.@GetVersion));
+                return new global::Heliosphere.Model.Generated.GetVariantResult(MapIGetVariant_GetVersion(resultInfo.GetVersion));
             }
 
             throw new ArgumentException("GetVariantResultInfo expected.");
@@ -545,7 +545,7 @@ namespace Heliosphere.Model.Generated.State
             global::Heliosphere.Model.Generated.IGetVariant_GetVersion returnValue = default;
             if (data?.__typename.Equals("Version", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::Heliosphere.Model.Generated.GetVariant_GetVersion_Version(MapNonNullableIGetVariant_GetVersion_Variant(data.@Variant ?? throw new ArgumentNullException()));
+                returnValue = new global::Heliosphere.Model.Generated.GetVariant_GetVersion_Version(MapNonNullableIGetVariant_GetVersion_Variant(data.Variant ?? throw new ArgumentNullException()));
             }
             else
             {
@@ -557,14 +557,14 @@ namespace Heliosphere.Model.Generated.State
         private global::Heliosphere.Model.Generated.IGetVariant_GetVersion_Variant MapNonNullableIGetVariant_GetVersion_Variant(global::Heliosphere.Model.Generated.State.VariantData data)
         {
             global::Heliosphere.Model.Generated.IGetVariant_GetVersion_Variant returnValue = default;
-            if (data.@__typename.Equals("Variant", global::System.StringComparison.Ordinal))
+            if (data.__typename.Equals("Variant", global::System.StringComparison.Ordinal))
             {
-                global::System.Nullable<global::System.Guid> __id = data.@Id;
+                global::System.Nullable<global::System.Guid> __id = data.Id;
                 if (__id is null)
                 {
                     throw new ArgumentNullException();
                 }
-                returnValue = new global::Heliosphere.Model.Generated.GetVariant_GetVersion_Variant_Variant(__id.Value, data.@Name ?? throw new ArgumentNullException());
+                returnValue = new global::Heliosphere.Model.Generated.GetVariant_GetVersion_Variant_Variant(__id.Value, data.Name ?? throw new ArgumentNullException());
             }
             else
             {
@@ -625,7 +625,7 @@ namespace Heliosphere.Model.Generated.State
         {
             if (dataInfo is GetNewestVersionInfoResultInfo resultInfo)
             {
-                return new global::Heliosphere.Model.Generated.GetNewestVersionInfoResult(MapIGetNewestVersionInfo_Variant(resultInfo.@Variant));
+                return new global::Heliosphere.Model.Generated.GetNewestVersionInfoResult(MapIGetNewestVersionInfo_Variant(resultInfo.Variant));
             }
 
             throw new ArgumentException("GetNewestVersionInfoResultInfo expected.");
@@ -640,7 +640,7 @@ namespace Heliosphere.Model.Generated.State
             global::Heliosphere.Model.Generated.IGetNewestVersionInfo_Variant returnValue = default;
             if (data?.__typename.Equals("Variant", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::Heliosphere.Model.Generated.GetNewestVersionInfo_Variant_Variant(data.@Name ?? throw new ArgumentNullException(), MapNonNullableIGetNewestVersionInfoMulti_Variants_Package(data.@Package ?? throw new ArgumentNullException()), MapNonNullableIGetNewestVersionInfoMulti_Variants_VersionsNonNullableArray(data.@Versions ?? throw new ArgumentNullException()));
+                returnValue = new global::Heliosphere.Model.Generated.GetNewestVersionInfo_Variant_Variant(data.Name ?? throw new ArgumentNullException(), MapNonNullableIGetNewestVersionInfoMulti_Variants_Package(data.Package ?? throw new ArgumentNullException()), MapNonNullableIGetNewestVersionInfoMulti_Variants_VersionsNonNullableArray(data.Versions ?? throw new ArgumentNullException()));
             }
             else
             {
@@ -652,9 +652,9 @@ namespace Heliosphere.Model.Generated.State
         private global::Heliosphere.Model.Generated.IGetNewestVersionInfoMulti_Variants_Package MapNonNullableIGetNewestVersionInfoMulti_Variants_Package(global::Heliosphere.Model.Generated.State.PackageData data)
         {
             global::Heliosphere.Model.Generated.IGetNewestVersionInfoMulti_Variants_Package returnValue = default;
-            if (data.@__typename.Equals("Package", global::System.StringComparison.Ordinal))
+            if (data.__typename.Equals("Package", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Heliosphere.Model.Generated.GetNewestVersionInfoMulti_Variants_Package_Package(data.@Name ?? throw new ArgumentNullException());
+                returnValue = new global::Heliosphere.Model.Generated.GetNewestVersionInfoMulti_Variants_Package_Package(data.Name ?? throw new ArgumentNullException());
             }
             else
             {
@@ -683,14 +683,14 @@ namespace Heliosphere.Model.Generated.State
         private global::Heliosphere.Model.Generated.IGetNewestVersionInfoMulti_Variants_Versions MapNonNullableIGetNewestVersionInfoMulti_Variants_Versions(global::Heliosphere.Model.Generated.State.VersionData data)
         {
             global::Heliosphere.Model.Generated.IGetNewestVersionInfoMulti_Variants_Versions returnValue = default;
-            if (data.@__typename.Equals("Version", global::System.StringComparison.Ordinal))
+            if (data.__typename.Equals("Version", global::System.StringComparison.Ordinal))
             {
-                global::System.Nullable<global::System.Guid> __id = data.@Id;
+                global::System.Nullable<global::System.Guid> __id = data.Id;
                 if (__id is null)
                 {
                     throw new ArgumentNullException();
                 }
-                returnValue = new global::Heliosphere.Model.Generated.GetNewestVersionInfoMulti_Variants_Versions_Version(__id.Value, data.@Version ?? throw new ArgumentNullException(), data.@Changelog, MapNonNullableIGetNewestVersionInfoMulti_Variants_Versions_BasicGroupsNonNullableArray(data.@BasicGroups ?? throw new ArgumentNullException()));
+                returnValue = new global::Heliosphere.Model.Generated.GetNewestVersionInfoMulti_Variants_Versions_Version(__id.Value, data.Version ?? throw new ArgumentNullException(), data.Changelog, MapNonNullableIGetNewestVersionInfoMulti_Variants_Versions_BasicGroupsNonNullableArray(data.BasicGroups ?? throw new ArgumentNullException()));
             }
             else
             {
@@ -719,9 +719,9 @@ namespace Heliosphere.Model.Generated.State
         private global::Heliosphere.Model.Generated.IGetNewestVersionInfoMulti_Variants_Versions_BasicGroups MapNonNullableIGetNewestVersionInfoMulti_Variants_Versions_BasicGroups(global::Heliosphere.Model.Generated.State.BasicGroupData data)
         {
             global::Heliosphere.Model.Generated.IGetNewestVersionInfoMulti_Variants_Versions_BasicGroups returnValue = default;
-            if (data.@__typename.Equals("BasicGroup", global::System.StringComparison.Ordinal))
+            if (data.__typename.Equals("BasicGroup", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Heliosphere.Model.Generated.GetNewestVersionInfoMulti_Variants_Versions_BasicGroups_BasicGroup(data.@Name ?? throw new ArgumentNullException(), MapNonNullableIGetNewestVersionInfoMulti_Variants_Versions_BasicGroups_OptionsNonNullableArray(data.@Options ?? throw new ArgumentNullException()));
+                returnValue = new global::Heliosphere.Model.Generated.GetNewestVersionInfoMulti_Variants_Versions_BasicGroups_BasicGroup(data.Name ?? throw new ArgumentNullException(), MapNonNullableIGetNewestVersionInfoMulti_Variants_Versions_BasicGroups_OptionsNonNullableArray(data.Options ?? throw new ArgumentNullException()));
             }
             else
             {
@@ -750,9 +750,9 @@ namespace Heliosphere.Model.Generated.State
         private global::Heliosphere.Model.Generated.IGetNewestVersionInfoMulti_Variants_Versions_BasicGroups_Options MapNonNullableIGetNewestVersionInfoMulti_Variants_Versions_BasicGroups_Options(global::Heliosphere.Model.Generated.State.BasicOptionItemData data)
         {
             global::Heliosphere.Model.Generated.IGetNewestVersionInfoMulti_Variants_Versions_BasicGroups_Options returnValue = default;
-            if (data.@__typename.Equals("BasicOptionItem", global::System.StringComparison.Ordinal))
+            if (data.__typename.Equals("BasicOptionItem", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Heliosphere.Model.Generated.GetNewestVersionInfoMulti_Variants_Versions_BasicGroups_Options_BasicOptionItem(data.@Name ?? throw new ArgumentNullException());
+                returnValue = new global::Heliosphere.Model.Generated.GetNewestVersionInfoMulti_Variants_Versions_BasicGroups_Options_BasicOptionItem(data.Name ?? throw new ArgumentNullException());
             }
             else
             {
