@@ -296,9 +296,6 @@ namespace Heliosphere.Model.Generated.State
 
             if (__typename?.Equals("Package", global::System.StringComparison.Ordinal) == true)
             {
-                // The typename is copied to its own local before the fields are read. The
-                // constructor gets the value that passed the "Package" check.
-                var __typename_8 = __typename;
                 var __id_1 = new global::System.Nullable<System.Guid>(Deserialize_NonNullableGuid(obj.GetPropertyOrNull("id")));
                 var __name_2 = Deserialize_NonNullableString(obj.GetPropertyOrNull("name"));
                 var __tagline_5 = Deserialize_NonNullableString(obj.GetPropertyOrNull("tagline"));
@@ -309,7 +306,7 @@ namespace Heliosphere.Model.Generated.State
                 // first.
                 var __user_3 = Deserialize_NonNullableIDownloadTask_GetVersion_Variant_Package_User(obj.GetPropertyOrNull("user"));
                 var __images_4 = Deserialize_NonNullableIDownloadTask_GetVersion_Variant_Package_ImagesNonNullableArray(obj.GetPropertyOrNull("images"));
-                return new global::Heliosphere.Model.Generated.State.PackageData(__typename_8, __id_1, __name_2, __user_3, __images_4, __tagline_5, __description_6, __tags_7, null);
+                return new global::Heliosphere.Model.Generated.State.PackageData(__typename, __id_1, __name_2, __user_3, __images_4, __tagline_5, __description_6, __tags_7, null);
             }
             throw new global::System.NotSupportedException();
         }
@@ -390,10 +387,9 @@ namespace Heliosphere.Model.Generated.State
 
             if (__typename?.Equals("User", global::System.StringComparison.Ordinal) == true)
             {
-                var __typename_2 = __typename;
                 var __id_1 = new global::System.Nullable<System.Guid>(Deserialize_NonNullableGuid(obj.GetPropertyOrNull("id")));
                 var __username_3 = Deserialize_NonNullableString(obj.GetPropertyOrNull("username"));
-                return new global::Heliosphere.Model.Generated.State.UserData(__typename_2, __username_3, __id_1);
+                return new global::Heliosphere.Model.Generated.State.UserData(__typename, __username_3, __id_1);
             }
             throw new global::System.NotSupportedException();
         }
