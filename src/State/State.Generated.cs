@@ -484,9 +484,9 @@ namespace Heliosphere.Model.Generated.State
             {
                 return new VersionData(
                     __typename,
-                    Deserialize_NonNullableString((obj?.GetPropertyOrNull("version"))),
-                    Deserialize_NonNullableIGetBasicInfo_GetVersion_Variant((obj?.GetPropertyOrNull("variant"))),
-                    Deserialize_NonNullableIGetBasicInfo_GetVersion_BasicGroupsNonNullableArray((obj?.GetPropertyOrNull("basicGroups"))),
+                    Deserialize_NonNullableString(obj?.GetPropertyOrNull("version")),
+                    Deserialize_NonNullableIGetBasicInfo_GetVersion_Variant(obj?.GetPropertyOrNull("variant")),
+                    Deserialize_NonNullableIGetBasicInfo_GetVersion_BasicGroupsNonNullableArray(obj?.GetPropertyOrNull("basicGroups")),
                     default,
                     default,
                     default,
@@ -530,9 +530,9 @@ namespace Heliosphere.Model.Generated.State
             {
                 return new VariantData(
                     __typename,
-                    Deserialize_NonNullableGuid((obj?.GetPropertyOrNull("id"))),
-                    Deserialize_NonNullableString((obj?.GetPropertyOrNull("name"))),
-                    Deserialize_NonNullableIGetBasicInfo_GetVersion_Variant_Package((obj?.GetPropertyOrNull("package"))),
+                    Deserialize_NonNullableGuid(obj?.GetPropertyOrNull("id")),
+                    Deserialize_NonNullableString(obj?.GetPropertyOrNull("name")),
+                    Deserialize_NonNullableIGetBasicInfo_GetVersion_Variant_Package(obj?.GetPropertyOrNull("package")),
                     default
                 );
             }
@@ -569,10 +569,10 @@ namespace Heliosphere.Model.Generated.State
             {
                 return new PackageData(
                     __typename,
-                    Deserialize_NonNullableGuid((obj?.GetPropertyOrNull("id"))),
-                    Deserialize_NonNullableString((obj?.GetPropertyOrNull("name"))),
-                    Deserialize_NonNullableIGetBasicInfo_GetVersion_Variant_Package_User((obj?.GetPropertyOrNull("user"))),
-                    Deserialize_NonNullableIGetBasicInfo_GetVersion_Variant_Package_ImagesNonNullableArray((obj?.GetPropertyOrNull("images"))),
+                    Deserialize_NonNullableGuid(obj?.GetPropertyOrNull("id")),
+                    Deserialize_NonNullableString(obj?.GetPropertyOrNull("name")),
+                    Deserialize_NonNullableIGetBasicInfo_GetVersion_Variant_Package_User(obj?.GetPropertyOrNull("user")),
+                    Deserialize_NonNullableIGetBasicInfo_GetVersion_Variant_Package_ImagesNonNullableArray(obj?.GetPropertyOrNull("images")),
                     default,
                     default,
                     default,
@@ -600,7 +600,7 @@ namespace Heliosphere.Model.Generated.State
             {
                 return new UserData(
                     __typename,
-                    Deserialize_NonNullableString((obj?.GetPropertyOrNull("username"))),
+                    Deserialize_NonNullableString(obj?.GetPropertyOrNull("username")),
                     default
                 );
             }
@@ -646,7 +646,7 @@ namespace Heliosphere.Model.Generated.State
             {
                 return new ImageData(
                     __typename,
-                    Deserialize_NonNullableInt32((obj?.GetPropertyOrNull("id")))
+                    Deserialize_NonNullableInt32(obj?.GetPropertyOrNull("id"))
                 );
             }
 
@@ -703,8 +703,8 @@ namespace Heliosphere.Model.Generated.State
             {
                 return new BasicGroupData(
                     __typename,
-                    Deserialize_NonNullableString((obj?.GetPropertyOrNull("name"))),
-                    Deserialize_NonNullableIGetBasicInfo_GetVersion_BasicGroups_OptionsNonNullableArray((obj?.GetPropertyOrNull("options")))
+                    Deserialize_NonNullableString(obj?.GetPropertyOrNull("name")),
+                    Deserialize_NonNullableIGetBasicInfo_GetVersion_BasicGroups_OptionsNonNullableArray(obj?.GetPropertyOrNull("options"))
                 );
             }
 
@@ -749,9 +749,9 @@ namespace Heliosphere.Model.Generated.State
             {
                 return new BasicOptionItemData(
                     __typename,
-                    Deserialize_NonNullableString((obj?.GetPropertyOrNull("name"))),
-                    Deserialize_String((obj?.GetPropertyOrNull("description"))),
-                    Deserialize_String((obj?.GetPropertyOrNull("imagePath")))
+                    Deserialize_NonNullableString(obj?.GetPropertyOrNull("name")),
+                    Deserialize_String(obj?.GetPropertyOrNull("description")),
+                    Deserialize_String(obj?.GetPropertyOrNull("imagePath"))
                 );
             }
 
