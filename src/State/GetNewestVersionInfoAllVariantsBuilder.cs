@@ -260,18 +260,18 @@ namespace Heliosphere.Model.Generated.State
 
             if(typeName?.Equals("Version", global::System.StringComparison.Ordinal) == true)
             {
-                var versionInfo_Typename_0 = typeName;
-                var versionInfo_Id_0 = Deserialize_NonNullableGuid(
+                var versionData_Typename_0 = typeName;
+                var versionData_Id_0 = Deserialize_NonNullableGuid(
                     obj.GetPropertyOrNull("id"));
-                var versionInfo_Version_0 = Deserialize_NonNullableString(
+                var versionData_Version_0 = Deserialize_NonNullableString(
                     obj.GetPropertyOrNull("version"));
 
                 // Arguments are positional: the version string goes second and the id goes tenth,
                 // matching VersionData's parameter order, so reordering either side silently swaps
                 // fields.
-                var versionInfo_0 = new global::Heliosphere.Model.Generated.State.VersionData(
-                    versionInfo_Typename_0,
-                    versionInfo_Version_0,
+                var versionData_0 = new global::Heliosphere.Model.Generated.State.VersionData(
+                    versionData_Typename_0,
+                    versionData_Version_0,
                     null,
                     null,
                     null,
@@ -279,11 +279,11 @@ namespace Heliosphere.Model.Generated.State
                     null,
                     null,
                     null,
-                    versionInfo_Id_0,
+                    versionData_Id_0,
                     null,
                     null);
 
-                return versionInfo_0;
+                return versionData_0;
             }
 
             throw new global::System.NotSupportedException();

@@ -84,14 +84,14 @@ namespace Heliosphere.Model.Generated.State
 
             if(typeName?.Equals("Version", global::System.StringComparison.Ordinal) == true)
             {
-                var versionInfo_Typename_0 = typeName;
-                var versionInfo_NeededFiles_0 = Deserialize_NonNullableIImporter_GetVersion_NeededFiles(
+                var versionData_Typename_0 = typeName;
+                var versionData_NeededFiles_0 = Deserialize_NonNullableIImporter_GetVersion_NeededFiles(
                     obj.GetPropertyOrNull("neededFiles"));
 
                 // Only neededFiles, in ninth position, is set; every other VersionData field stays
                 // null for this query.
-                var versionInfo_0 = new global::Heliosphere.Model.Generated.State.VersionData(
-                    versionInfo_Typename_0,
+                var versionData_0 = new global::Heliosphere.Model.Generated.State.VersionData(
+                    versionData_Typename_0,
                     null,
                     null,
                     null,
@@ -99,12 +99,12 @@ namespace Heliosphere.Model.Generated.State
                     null,
                     null,
                     null,
-                    versionInfo_NeededFiles_0,
+                    versionData_NeededFiles_0,
                     null,
                     null,
                     null);
 
-                return versionInfo_0;
+                return versionData_0;
             }
 
             throw new global::System.NotSupportedException();
